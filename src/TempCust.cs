@@ -1,0 +1,6 @@
+namespace Point.Model
+{
+    public class TempCust
+    {
+    }
+}
